@@ -12,12 +12,24 @@ namespace ASP {
     using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.Collections;
     using Microsoft.VisualBasic.CompilerServices;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class dietary_dietbookingnew_aspx : Dietary_DietBookingNew {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dietary_dietbookingnew_aspx() {
+            ((global::Dietary_DietBookingNew)(this)).AppRelativeVirtualPath = "~/dietary/DietBookingNew.aspx";
+            if ((global::ASP.dietary_dietbookingnew_aspx.@__initialized == false)) {
+                global::ASP.dietary_dietbookingnew_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.dietary_dietbookingnew_aspx.@__initialized = true;
+            }
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control164() {
@@ -424,6 +436,63 @@ namespace ASP {
             @__ctrl.Attributes["type"] = "hidden";
             @__ctrl.ID = "hiddbddate";
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.WebControls.Repeater __ctrl1;
+            __ctrl1 = this.__BuildControlRptrDietHistoryList();
+            @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.WebControls.Repeater __ctrl2;
+            __ctrl2 = this.__BuildControlRepeater1();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlImage __ctrl3;
+            __ctrl3 = this.__BuildControlimgMinQty();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlImage __ctrl4;
+            __ctrl4 = this.__BuildControlimgPlusQty();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+            __ctrl5 = this.__BuildControlulBascket();
+            @__parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl6;
+            __ctrl6 = this.__BuildControlhdnCancelActionFor();
+            @__parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl7;
+            __ctrl7 = this.__BuildControlhiddietslno();
+            @__parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl8;
+            __ctrl8 = this.__BuildControlhiddietchange();
+            @__parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl9;
+            __ctrl9 = this.__BuildControlhiddbddate();
+            @__parser.AddParsedSubObject(__ctrl9);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(dietary_dietbookingnew_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>Diet Booking</title>\r\n" +
+                        "    <style type=\"text/css\">\r\n        .classVSquare, .classNVSquare { width: 10px; height: 10px; padding: 2px; border: 2px solid green; }\r\n        .classNVSquare { border-color: brown; }\r\n" +
+                        "        .classVCircle, .classNVCircle { width: 10px; height: 10px; border-radius: 50%; background-color: green; }\r\n" +
+                        "        .classNVCircle { background-color: brown; }\r\n    </style>\r\n</head>\r\n<body>\r\n    "));
+            System.Web.UI.HtmlControls.HtmlForm __ctrl1;
+            __ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.dietary_dietbookingnew_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
         }
     }
 }

@@ -1,0 +1,29 @@
+using System;
+using System.Data;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+public partial class Dietary_DietBookingNew : System.Web.UI.Page
+{
+    protected Repeater RptrDietHistoryList;
+    protected Repeater Repeater1;
+    protected HtmlImage imgMinQty;
+    protected HtmlImage imgPlusQty;
+    protected HtmlGenericControl ulBascket;
+    protected HtmlInputHidden hdnCancelActionFor;
+    protected HtmlInputHidden hiddietslno;
+    protected HtmlInputHidden hiddietchange;
+    protected HtmlInputHidden hiddbddate;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            DataSet dsDietBooking = new DataSet();
+            dsDietBooking.ReadXml(Server.MapPath("~/App_Data/DietBooking.xml"));
+            RptrDietHistoryList.DataSource = dsDietBooking.Tables[0];
+            RptrDietHistoryList.DataBind();
+        }
+    }
+}
