@@ -18,12 +18,23 @@ public partial class Dietary_DietBookingNew : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        RptrDietHistoryList.ItemCommand += RptrDietHistoryList_ItemCommand;
         if (!IsPostBack)
         {
             DataSet dsDietBooking = new DataSet();
             dsDietBooking.ReadXml(Server.MapPath("~/App_Data/DietBooking.xml"));
             RptrDietHistoryList.DataSource = dsDietBooking.Tables[0];
             RptrDietHistoryList.DataBind();
+        }
+    }
+
+    protected void RptrDietHistoryList_ItemCommand(object source, RepeaterCommandEventArgs e)
+    {
+        if (e.CommandName == "EditRow")
+        {
+            hiddietslno.Value = ((HtmlInputHidden)e.Item.FindControl("hdndbslno")).Value;
+            hiddietchange.Value = ((HtmlInputHidden)e.Item.FindControl("hdndietchange")).Value;
+            hiddbddate.Value = ((HtmlInputHidden)e.Item.FindControl("hdndietDate")).Value;
         }
     }
 }
